@@ -6,7 +6,7 @@ namespace FuturistMac.Tests
 	public class PredictionControllerTests
 	{
 		private static readonly string[] setReplies = { "That is harsh and this reflects on you!", "Are you talking smack?", "I'm who I am.", "I am the Futurist!" };
-		private static readonly string[] otherReplies = { "Huh?", "Is this a real question?", "Are you missing a question mark?" };
+		internal static readonly string[] otherReplies = { "Huh?", "Is this a real question?", "Are you missing a question mark?" };
 
 		[Theory]
 		[InlineData("You are FAKE", "That is harsh and this reflects on you!")]

@@ -18,8 +18,9 @@ namespace FuturistMac.Tests
 			string[] lines = output.ToString().TrimEnd().Split(Environment.NewLine);
 			Assert.Equal(4, lines.Length);
 			Assert.Equal("I am the Futurist!", lines[1]);
-			Assert.DoesNotContain(lines[2], new[] { "", "Huh?", "Is this a real question?", "Are you missing a question mark?" });
-			Assert.Contains(lines[3], new[] { "Huh?", "Is this a real question?", "Are you missing a question mark?" });
+			Assert.NotEqual("", lines[2]);
+			Assert.DoesNotContain(lines[2], PredictionControllerTests.otherReplies);
+			Assert.Contains(lines[3], PredictionControllerTests.otherReplies);
 		}
 	}
 }
