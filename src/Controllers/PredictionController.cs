@@ -70,15 +70,12 @@ namespace FuturistMac.Controllers
 			}
 			else
 			{
-				// Only "Huh?" and "Is this a real question?" end with "?", so they are returned as
-				// they are. The other three are swapped for the missing-question-mark hint below.
-				// The result is a 2 in 5 chance of a confused reply and a 3 in 5 chance of the
-				// hint. Editing the punctuation of these strings changes those odds.
+				// Input that ends with "?" gets one of these confused replies, each equally likely.
+				// Input without it gets the missing-question-mark hint below.
 				List<string> randomAnswers = new List<string> { "Huh?", "I don't understand...", "Is this a real question?", "Ask me another question.", "Let's talk about something else." };
 				index = random.Next(randomAnswers.Count);
 				string randomAnswer = randomAnswers[index];
-				// This tests the chosen canned reply, not the user's input.
-				if (randomAnswer.Trim().EndsWith("?"))
+				if (question.Trim().EndsWith("?"))
 				{
 					answer = randomAnswer;
 				}

@@ -6,7 +6,8 @@ namespace FuturistMac.Tests
 	public class PredictionControllerTests
 	{
 		private static readonly string[] setReplies = { "That is harsh and this reflects on you!", "Are you talking smack?", "I'm who I am.", "I am the Futurist!" };
-		internal static readonly string[] otherReplies = { "Huh?", "Is this a real question?", "Are you missing a question mark?" };
+		internal static readonly string[] confusedReplies = { "Huh?", "I don't understand...", "Is this a real question?", "Ask me another question.", "Let's talk about something else." };
+		internal const string hint = "Are you missing a question mark?";
 
 		[Theory]
 		[InlineData("You are FAKE", "That is harsh and this reflects on you!")]
@@ -26,19 +27,29 @@ namespace FuturistMac.Tests
 
 			Assert.False(string.IsNullOrEmpty(answer));
 			Assert.DoesNotContain(answer, setReplies);
-			Assert.DoesNotContain(answer, otherReplies);
+			Assert.DoesNotContain(answer, confusedReplies);
+			Assert.NotEqual(hint, answer);
 		}
 
 		[Theory]
-		[InlineData("Will I be rich")]
 		[InlineData("I wonder?")]
 		[InlineData("Whatever happens next?")]
-		public void AnythingElseGetsAConfusedReplyOrTheHint(string question)
+		public void OtherInputWithAQuestionMarkGetsAConfusedReply(string question)
 		{
 			PredictionController controller = new PredictionController();
 			for (int i = 0; i < 30; i++)
 			{
-				Assert.Contains(controller.GetRandomAnswer(question), otherReplies);
+				Assert.Contains(controller.GetRandomAnswer(question), confusedReplies);
+			}
+		}
+
+		[Fact]
+		public void InputWithoutAQuestionMarkGetsTheHint()
+		{
+			PredictionController controller = new PredictionController();
+			for (int i = 0; i < 30; i++)
+			{
+				Assert.Equal(hint, controller.GetRandomAnswer("Will I be rich"));
 			}
 		}
 	}

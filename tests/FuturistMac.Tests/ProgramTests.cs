@@ -19,8 +19,9 @@ namespace FuturistMac.Tests
 			Assert.Equal(4, lines.Length);
 			Assert.Equal("I am the Futurist!", lines[1]);
 			Assert.NotEqual("", lines[2]);
-			Assert.DoesNotContain(lines[2], PredictionControllerTests.otherReplies);
-			Assert.Contains(lines[3], PredictionControllerTests.otherReplies);
+			Assert.DoesNotContain(lines[2], PredictionControllerTests.confusedReplies);
+			Assert.NotEqual(PredictionControllerTests.hint, lines[2]);
+			Assert.Equal(PredictionControllerTests.hint, lines[3]);
 		}
 	}
 }
