@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace FuturistMac.Controllers
 {
@@ -37,7 +38,7 @@ namespace FuturistMac.Controllers
 			// n-1, so with 249 predictions it lies in 0..248. The else branch overwrites it with
 			// its own draw.
 			int index = random.Next(predictions.Count);
-			bool isQuestion = System.Text.RegularExpressions.Regex.IsMatch(question.Trim(), @"^\b(who|what|when|where|why|how|which|whom|whose|will|is|can|could|should|ought)\b", System.Text.RegularExpressions.RegexOptions.IgnoreCase) && question.Trim().EndsWith("?");
+			bool isQuestion = Regex.IsMatch(question.Trim(), @"^\b(who|what|when|where|why|how|which|whom|whose|will|is|can|could|should|ought)\b", RegexOptions.IgnoreCase) && question.Trim().EndsWith("?");
 
 			// Plain substring tests on the lowercased text, so a phrase also matches inside longer
 			// words and anywhere in the input. "fake" is tested first, so it wins over every later
