@@ -75,10 +75,9 @@ namespace FuturistMac.Controllers
 				// Input without it gets the missing-question-mark hint below.
 				List<string> randomAnswers = new List<string> { "Huh?", "I don't understand...", "Is this a real question?", "Ask me another question.", "Let's talk about something else." };
 				index = random.Next(randomAnswers.Count);
-				string randomAnswer = randomAnswers[index];
 				if (question.Trim().EndsWith("?"))
 				{
-					answer = randomAnswer;
+					answer = randomAnswers[index];
 				}
 				else
 				{
